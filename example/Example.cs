@@ -17,7 +17,7 @@ public static class Example
             var clear = arg.StartsWith("-");
             var name = clear ? arg.Substring(1) : arg;
             var method = typeof(StateValues).GetMethod(name, BindingFlags.Public | BindingFlags.Static, Type.EmptyTypes);
-            if (method == null || method.ReturnType != typeof(ulong))
+            if (method == null)
             {
                 Console.Error.WriteLine("unknown state: " + arg);
                 return 1;
